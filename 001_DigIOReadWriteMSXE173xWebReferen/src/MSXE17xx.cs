@@ -2038,4 +2038,1357 @@ namespace DigIOReadWrite.MSXE173x_WebReference {
             return false;
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tempuri.org/MSXE17xx.xsd")]
+    public partial class DefaultResponse {
+        
+        private int iReturnValueField;
+        
+        private int syserrnoField;
+        
+        /// <remarks/>
+        public int iReturnValue {
+            get {
+                return this.iReturnValueField;
+            }
+            set {
+                this.iReturnValueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                return this.syserrnoField;
+            }
+            set {
+                this.syserrnoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOGetNumberCompletedEventHandler(object sender, DigitalIOGetNumberCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOGetNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOGetNumberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulNumberOfDigitalIO {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOInitPortConfigurationCompletedEventHandler(object sender, DigitalIOInitPortConfigurationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOInitPortConfigurationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOInitPortConfigurationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOReadChannelValueCompletedEventHandler(object sender, DigitalIOReadChannelValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOReadChannelValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOReadChannelValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulValue {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOReadAllChannelsValueCompletedEventHandler(object sender, DigitalIOReadAllChannelsValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOReadAllChannelsValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOReadAllChannelsValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulValue {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOWriteChannelValueCompletedEventHandler(object sender, DigitalIOWriteChannelValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOWriteChannelValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOWriteChannelValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOWriteAllChannelsValueCompletedEventHandler(object sender, DigitalIOWriteAllChannelsValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOWriteAllChannelsValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOWriteAllChannelsValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOReleasePortConfigurationCompletedEventHandler(object sender, DigitalIOReleasePortConfigurationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOReleasePortConfigurationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOReleasePortConfigurationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIOTestShortCircuitCompletedEventHandler(object sender, DigitalIOTestShortCircuitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIOTestShortCircuitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIOTestShortCircuitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulValue {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void DigitalIORearmShortCircuitCompletedEventHandler(object sender, DigitalIORearmShortCircuitCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DigitalIORearmShortCircuitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DigitalIORearmShortCircuitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void IOWatchdogInitAndStartCompletedEventHandler(object sender, IOWatchdogInitAndStartCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IOWatchdogInitAndStartCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal IOWatchdogInitAndStartCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void IOWatchdogStopAndReleaseCompletedEventHandler(object sender, IOWatchdogStopAndReleaseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IOWatchdogStopAndReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal IOWatchdogStopAndReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void IOWatchdogGetStatusAndValueCompletedEventHandler(object sender, IOWatchdogGetStatusAndValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IOWatchdogGetStatusAndValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal IOWatchdogGetStatusAndValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulStatus {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulValue {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulInfo {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[3]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFCommonGetSubModuleFunctionalityCompletedEventHandler(object sender, MFCommonGetSubModuleFunctionalityCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFCommonGetSubModuleFunctionalityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFCommonGetSubModuleFunctionalityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulValue {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFCommonSetInputsFilterCompletedEventHandler(object sender, MFCommonSetInputsFilterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFCommonSetInputsFilterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFCommonSetInputsFilterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFCommonReferenceVoltageActivationCompletedEventHandler(object sender, MFCommonReferenceVoltageActivationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFCommonReferenceVoltageActivationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFCommonReferenceVoltageActivationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFCommonSetFIFO0LevelCompletedEventHandler(object sender, MFCommonSetFIFO0LevelCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFCommonSetFIFO0LevelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFCommonSetFIFO0LevelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatInitSensorCompletedEventHandler(object sender, MFEndatInitSensorCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatInitSensorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatInitSensorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatGetPositionCompletedEventHandler(object sender, MFEndatGetPositionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatGetPositionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatGetPositionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionLow {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionHigh {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatGetSensorPropertiesCompletedEventHandler(object sender, MFEndatGetSensorPropertiesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatGetSensorPropertiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatGetSensorPropertiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulIDNumberLsb {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulIDNumberMsb {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulSerialNumberLsb {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulSerialNumberMsb {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulModel {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulMode {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionSize {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulSignalPeriod {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulStepPerRevolution {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulNumberOfRevolution {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulScalingFactor {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulAdditionalData {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[12]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatGetErrorSourcesCompletedEventHandler(object sender, MFEndatGetErrorSourcesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatGetErrorSourcesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatGetErrorSourcesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulErrorSrc {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatResetErrorBitsCompletedEventHandler(object sender, MFEndatResetErrorBitsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatResetErrorBitsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatResetErrorBitsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatSensorReceiveResetCompletedEventHandler(object sender, MFEndatSensorReceiveResetCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatSensorReceiveResetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatSensorReceiveResetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatSelectMemoryAreaCompletedEventHandler(object sender, MFEndatSelectMemoryAreaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatSelectMemoryAreaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatSelectMemoryAreaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatSensorSendParameterCompletedEventHandler(object sender, MFEndatSensorSendParameterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatSensorSendParameterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatSensorSendParameterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulParam {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatSensorReceiveParameterCompletedEventHandler(object sender, MFEndatSensorReceiveParameterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatSensorReceiveParameterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatSensorReceiveParameterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatSensorSendPosAndRecvSelMemAreaCompletedEventHandler(object sender, MFEndatSensorSendPosAndRecvSelMemAreaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatSensorSendPosAndRecvSelMemAreaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatSensorSendPosAndRecvSelMemAreaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionLow {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionHigh {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatSelectAdditionalDataCompletedEventHandler(object sender, MFEndatSelectAdditionalDataCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatSelectAdditionalDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatSelectAdditionalDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatGetPositionWithAddDataCompletedEventHandler(object sender, MFEndatGetPositionWithAddDataCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatGetPositionWithAddDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatGetPositionWithAddDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionLow {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionHigh {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulAddData1 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulAddData2 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[4]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatGetSelectedAdditionalDataCompletedEventHandler(object sender, MFEndatGetSelectedAdditionalDataCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatGetSelectedAdditionalDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatGetSelectedAdditionalDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulAdCount {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulMrsCodeAD1 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulMrsCodeAD2 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[3]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatInitAndEnableLatchPositionValuesCompletedEventHandler(object sender, MFEndatInitAndEnableLatchPositionValuesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatInitAndEnableLatchPositionValuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatInitAndEnableLatchPositionValuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatGetCurrentLatchConfigurationCompletedEventHandler(object sender, MFEndatGetCurrentLatchConfigurationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatGetCurrentLatchConfigurationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatGetCurrentLatchConfigurationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DefaultResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DefaultResponse)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulRunning {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulLatchSource {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulTriggerEdgeCount {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulDataFormat {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulModel {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulPositionSize {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulSignalPeriod {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulStepPerRevolution {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulNumberOfRevolution {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public ulong ulScalingFactor {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ulong)(this.results[10]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void MFEndatDisableAndReleaseLatchPositionValuesCompletedEventHandler(object sender, MFEndatDisableAndReleaseLatchPositionValuesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MFEndatDisableAndReleaseLatchPositionValuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MFEndatDisableAndReleaseLatchPositionValuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public int syserrno {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+    }
 }

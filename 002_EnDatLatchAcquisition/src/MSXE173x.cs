@@ -1,5 +1,5 @@
 using System;
-using EnDatLatchAcquisition.MSXE173xWeb;
+using DigIOReadWrite.MSXE173x_WebReference;
 using EnDatLatchAcquisition.MXCommonWeb;
 
 namespace EnDatLatchAcquisition
@@ -32,7 +32,7 @@ namespace EnDatLatchAcquisition
                 commonwebRef.GetHostname(out hostname);
                 //-------------------------
 
-                webRef = new MSXE173xWeb.MSXE17xx();
+                webRef = new MSXE17xx();
                 webRef.Url = "http://" + value + ":5555";
                 webRef.Timeout = 2000;
 
@@ -172,7 +172,7 @@ namespace EnDatLatchAcquisition
             out UInt64 serialNumberMsb, out UInt64 model, out UInt64 mode, out UInt64 positionSize, out UInt64 signalPeriod,
             out UInt64 stepPerRevolution, out UInt64 numberOfRevolution, out UInt64 scalingFactor, out UInt64 additionalData, out string error)
         {
-            EnDatLatchAcquisition.MSXE173xWeb.DefaultResponse outPut = null;
+            DigIOReadWrite.MSXE173x_WebReference.DefaultResponse outPut = null;
 
             // Out parameters must be assigned on every path, including the catch that returns -2,
             // so they are zeroed before the service call. After an exception every value reads 0.

@@ -5,6 +5,7 @@ namespace ErrorMonitor.MSXE173xWeb {
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using System.ComponentModel;
+    using DigIOReadWrite.MSXE173x_WebReference;
     
     
     /// <remarks/>
