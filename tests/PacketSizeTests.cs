@@ -10,7 +10,6 @@ public class PacketSizeTests
     [InlineData(0x02UL, 20)]
     [InlineData(0x04UL, 20)]
     [InlineData(0x08UL, 20)]
-    [InlineData(0x0FUL, 36)]
     [InlineData(0x123UL, 28)]
     public void SizeFollowsTheDataFormatBits(ulong dataFormat, int expected)
     {

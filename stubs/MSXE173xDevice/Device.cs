@@ -210,9 +210,10 @@ namespace MSXE173xDevice
             return running[id] ? 1UL : 0UL;
         }
 
-        DateTime Now(TimeSpan clock)
+        /// <summary>The time of day on the system clock.</summary>
+        DateTime Now()
         {
-            return DateTime.UtcNow + clock;
+            return DateTime.UtcNow + systemClock;
         }
 
         static ulong Seconds(DateTime time)
@@ -426,7 +427,7 @@ namespace MSXE173xDevice
                     systemClock = new DateTime(1970, 1, 1).AddSeconds(a.U("ulLowTime") | a.U("ulHighTime") << 32) - DateTime.UtcNow;
                     return Int(Ok);
                 case "GetTime":
-                    ulong seconds = Seconds(Now(systemClock));
+                    ulong seconds = Seconds(Now());
                     return Def(Ok, "ulLowTime", seconds & 0xFFFFFFFF, "ulHighTime", seconds >> 32);
                 case "SysToHardwareClock":
                     hardwareClock = systemClock;
@@ -548,7 +549,7 @@ namespace MSXE173xDevice
             w.Write((uint)c.ErrorBits);
             if ((c.DataFormat & 0x01) != 0)
             {
-                var now = Now(systemClock);
+                var now = Now();
                 w.Write((uint)Seconds(now));
                 w.Write((uint)(now.Ticks % TimeSpan.TicksPerSecond / 10));
             }
