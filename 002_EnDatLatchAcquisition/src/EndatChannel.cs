@@ -172,12 +172,16 @@ namespace EnDatLatchAcquisition
         /// </summary>
         public void fireNewValue(Byte[] data)
         {
-            packetCount++;
-            for (int i = 0; i < data.Length && i < packetsize; i++)
+            // The frame is copied under the view lock, so a tick never shows fields of two frames.
+            lock (viewLock)
             {
-                this.data[i] = data[i];
+                packetCount++;
+                for (int i = 0; i < data.Length && i < packetsize; i++)
+                {
+                    this.data[i] = data[i];
+                }
+                dataAvailable = true;
             }
-            dataAvailable = true;
         }
 
         /// <summary>
