@@ -172,7 +172,7 @@ namespace EnDatLatchAcquisition
             out UInt64 serialNumberMsb, out UInt64 model, out UInt64 mode, out UInt64 positionSize, out UInt64 signalPeriod,
             out UInt64 stepPerRevolution, out UInt64 numberOfRevolution, out UInt64 scalingFactor, out UInt64 additionalData, out string error)
         {
-            DigIOReadWrite.MSXE173x_WebReference.DefaultResponse outPut = null;
+            DigIOReadWrite.MSXE173x_WebReference.DefaultResponse response = null;
 
             // Out parameters must be assigned on every path, including the catch that returns -2,
             // so they are zeroed before the service call. After an exception every value reads 0.
@@ -193,14 +193,14 @@ namespace EnDatLatchAcquisition
 
             try
             {
-                outPut = webRef.MFEndatGetSensorProperties(connectorIndex, 0, 0, 0, 0, 0, out IDNumberLsb, out IDNumberMsb,
+                response = webRef.MFEndatGetSensorProperties(connectorIndex, 0, 0, 0, 0, 0, out IDNumberLsb, out IDNumberMsb,
                     out serialNumberLsb, out serialNumberMsb, out model, out mode, out positionSize, out signalPeriod,
                     out stepPerRevolution, out numberOfRevolution, out scalingFactor, out additionalData);
 
                 // A nonzero syserrno fails the call even when iReturnValue is 0.
-                if (outPut.iReturnValue != 0 || outPut.syserrno != 0)
+                if (response.iReturnValue != 0 || response.syserrno != 0)
                 {
-                    error = "MFEndatGetEncoderModel exception : " + outPut.iReturnValue + " syserrno : " + outPut.syserrno;
+                    error = "MFEndatGetEncoderModel exception : " + response.iReturnValue + " syserrno : " + response.syserrno;
                     return -1;
                 }
             }
@@ -312,15 +312,12 @@ namespace EnDatLatchAcquisition
             UInt64 additionalData = 0;
 
             error = string.Empty;
-            int retValue = 0;
-
-            retValue = EndatGetSensorProperties(connectorIndex, out IDNumberLsb, out IDNumberMsb,
-                out serialNumberLsb, out serialNumberMsb, out model, out mode, out positionSize, out signalPeriod,
-                out stepPerRevolution, out numberOfRevolution, out scalingFactor, out additionalData, out error);
 
             // model is 0 when the property read threw, and whatever the service set when it
             // returned an error code.
-            return retValue;
+            return EndatGetSensorProperties(connectorIndex, out IDNumberLsb, out IDNumberMsb,
+                out serialNumberLsb, out serialNumberMsb, out model, out mode, out positionSize, out signalPeriod,
+                out stepPerRevolution, out numberOfRevolution, out scalingFactor, out additionalData, out error);
         }
     }
 }
